@@ -41,8 +41,8 @@ namespace Alpha.AlimMuhafaza.Model
 
         /// <summary>
         /// Computed only: a row with zero entry shows its exit amount, otherwise its entry amount,
-        /// rounded to two places, e.g. entry 0 and exit 12.345 give 12.35 under Math.Round's
-        /// default banker's rounding.
+        /// rounded to two places with halves away from zero, e.g. entry 0 and exit 12.345 give
+        /// 12.35.
         /// </summary>
         [NotMapped]
 
@@ -52,7 +52,7 @@ namespace Alpha.AlimMuhafaza.Model
             {
                 // Only an exact zero switches the value to the exit amount; a row with both
                 // amounts non-zero shows only the entry.
-                return this.GirisMiktar == 0 ? Math.Round(CikisMiktar,2) : Math.Round(GirisMiktar,2);
+                return this.GirisMiktar == 0 ? Math.Round(CikisMiktar,2,MidpointRounding.AwayFromZero) : Math.Round(GirisMiktar,2,MidpointRounding.AwayFromZero);
             }
         }
     }
